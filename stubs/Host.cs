@@ -165,6 +165,7 @@ namespace Ice.Lib.Framework
     {
         readonly EpiProcedureTrans trans;
         readonly ToolStrip toolBar = new ToolStrip();
+        readonly List<Binding> bindings = new List<Binding>();
         internal long agentSchedNum;
         internal int agentTaskNum;
 
@@ -177,12 +178,16 @@ namespace Ice.Lib.Framework
             Controls.Add(toolBar);
         }
 
-        /// <summary>Commits what was typed, then runs the command; an error goes to the exception box.</summary>
+        /// <summary>
+        /// Commits the value in the focused control, as leaving it would (a tool bar button takes no focus),
+        /// then runs the command; an error goes to the exception box.
+        /// </summary>
         void Run(Action command)
         {
             try
             {
-                ValidateChildren();
+                foreach (Binding binding in bindings.Where(b => b.Control.Focused))
+                    binding.WriteValue();
                 command();
             }
             catch (Exception ex)
@@ -216,7 +221,7 @@ namespace Ice.Lib.Framework
                         combo.ValueMember = "Key";
                         combo.DataSource = EpiProcedureTrans.AgentSchedules.ToList();
                     }
-                    control.DataBindings.Add(bindable.BoundProperty, view.dataView, binding[1]);
+                    bindings.Add(control.DataBindings.Add(bindable.BoundProperty, view.dataView, binding[1]));
                 }
                 Bind(control.Controls);
             }

@@ -113,7 +113,9 @@ public class CITIProcessTests : IDisposable
         Type(form, "txtPeriod", "03/2026");
         Type(form, "txtFilename", "citi.xml");
         Type(form, "txtMinimumAmount", "150.5");
-        Type(form, "chkNCSalesRecord", true);
+        CheckBox ncSalesRecord = (CheckBox)Find(form, "chkNCSalesRecord");
+        ncSalesRecord.Focus();
+        ncSalesRecord.Checked = true; // not left: Submit commits it
         Click(form, "Submit");
 
         Erp.Proc.AGTaxOutputDataSet written = new Erp.Proc.AGTaxOutputDataSet();
