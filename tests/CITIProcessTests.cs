@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Erp.Adapters;
-using Erp.UI.Proc.AGTaxOutputCITIProcess;
 using Ice.Core;
 using Ice.Lib.App;
 using Xunit;

@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using Ice.Lib.Framework;
 
 namespace Erp.UI.Proc.AGTaxOutputCITIProcess
