@@ -76,7 +76,6 @@ namespace Ice.Lib.Framework
 
         public new UltraComboStyle DropDownStyle
         {
-            get { return base.DropDownStyle == ComboBoxStyle.DropDownList ? UltraComboStyle.DropDownList : UltraComboStyle.DropDown; }
             set { base.DropDownStyle = value == UltraComboStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
         }
 

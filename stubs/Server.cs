@@ -72,16 +72,9 @@ namespace Erp.Proc
 
 namespace Erp.Contracts
 {
+    /// <summary>The process's service contract; the proxy below is its only implementation here.</summary>
     public interface AGTaxOutputSvcContract
     {
-        AGTaxOutputDataSet GetNewParametersByProcessType(string processType);
-        void OnPeriodChanged(string period, AGTaxOutputDataSet ds);
-        void RunDirect(AGTaxOutputDataSet ds);
-        void SubmitToAgent(AGTaxOutputDataSet ds, string agentID, long agentSchedNum, int agentTaskNum, string processName);
-        AGTaxOutputDataSet GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum);
-        string GetTokenList(string tokenDataType);
-        void SaveProcessTask(string processName, AGTaxOutputDataSet ds);
-        void GetParamTaskDef(AGTaxOutputDataSet ds);
     }
 }
 
