@@ -158,7 +158,7 @@ public class CITIProcessTests : IDisposable
     }
 
     [Fact]
-    public void Adapter_AgentParamsNeedRows_BadPeriodReturnsFalse_TokenList()
+    public void Adapter_AgentParamsLoadIntoEmpty_EmptyFetchKeepsRows_BadPeriodReturnsFalse_TokenList()
     {
         Launch launch = new Launch();
         launch.Open(new Session(folder));
@@ -166,12 +166,13 @@ public class CITIProcessTests : IDisposable
         adapter.GetNewParameters();
         adapter.ProcData.AGTaxOutputParam.Rows[0]["Period"] = "05/2026";
         adapter.SubmitToAgent("SystemTaskAgent", 1, 0);
+        adapter.clearData();
+        adapter.SubmitToAgent("SystemTaskAgent", 1, 0);
 
         AGTaxOutputProcessAdapter fresh = Connect(launch);
         fresh.GetParamsFromAgent("SystemTaskAgent", 1, 1);
-        Assert.Equal(0, fresh.ProcData.AGTaxOutputParam.Count);
-        fresh.GetNewParameters();
-        fresh.GetParamsFromAgent("SystemTaskAgent", 1, 1);
+        Assert.Equal("05/2026", fresh.ProcData.AGTaxOutputParam.Rows[0]["Period"]);
+        fresh.GetParamsFromAgent("SystemTaskAgent", 1, 2);
         Assert.Equal("05/2026", fresh.ProcData.AGTaxOutputParam.Rows[0]["Period"]);
 
         Assert.False(fresh.OnPeriodChanged("2026-05"));

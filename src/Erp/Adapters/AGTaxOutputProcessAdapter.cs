@@ -90,10 +90,9 @@ namespace Erp.Adapters
             try
             {
                 Erp.Proc.AGTaxOutputDataSet procDataTemp = this.procBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
-                // Fetched parameters replace the current ones only when the parameter table
-                // already has rows. If it is empty, the agent data is discarded, so
-                // GetNewParameters must run first.
-                if (this.procData.AGTaxOutputParam.Count > 0 )
+                // Fetched parameters replace the current ones only when the fetch holds rows, so
+                // an empty fetch leaves the current parameters as they are.
+                if (procDataTemp.AGTaxOutputParam.Count > 0 )
                 {
                     this.procData.Clear();
                     this.procData.Merge(procDataTemp, false, System.Data.MissingSchemaAction.Ignore);
