@@ -145,8 +145,8 @@ namespace Ice.Lib.Framework
 
         protected internal abstract string adapterGetTokenList(string tokenDataType);
         protected internal abstract void adapterRunDirect();
-        protected internal abstract void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum);
-        protected internal abstract void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum);
+        protected internal abstract void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum);
+        protected internal abstract void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum);
         protected internal abstract void adapterClearDataSets();
         protected internal abstract bool adapterGetNewParameters();
         protected internal abstract void adapterGetParamTaskDef();

@@ -84,12 +84,12 @@ namespace Erp.Adapters
             return result;
         }
 
-        public bool GetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public bool GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             bool result = true;
             try
             {
-                Erp.Proc.AGTaxOutputDataSet procDataTemp = this.procBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+                Erp.Proc.AGTaxOutputDataSet procDataTemp = this.procBO.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
                 // Fetched parameters replace the current ones only when the fetch holds rows, so
                 // an empty fetch leaves the current parameters as they are.
                 if (procDataTemp.AGTaxOutputParam.Count > 0 )
@@ -126,14 +126,14 @@ namespace Erp.Adapters
             return result;
         }
 
-        public bool SubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public bool SubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             bool result = true;
             try
             {
                 // This process name must match the one passed in SaveProcessTask so both paths
                 // refer to the same process.
-                this.procBO.SubmitToAgent(this.procData, agentID, angetSchedNum, agentTaskNum,"Erp.UIProc.AGTaxOutputCITIProcess");
+                this.procBO.SubmitToAgent(this.procData, agentID, agentSchedNum, agentTaskNum,"Erp.UIProc.AGTaxOutputCITIProcess");
             }
             catch { result = false; throw; }
             return result;

@@ -90,16 +90,16 @@ namespace Erp.UI.Proc.AGTaxOutputCITIProcess
 		#endregion
 		
 		#region Adapter for SubmitToAgent
-		protected override void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+		protected override void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
 		{
-			this.adapter.SubmitToAgent(agentID, angetSchedNum, agentTaskNum);
+			this.adapter.SubmitToAgent(agentID, agentSchedNum, agentTaskNum);
 		}
 		#endregion
 		
 		#region Adapter for GetParamsFromAgent
-		protected override void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+		protected override void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
 		{
-			this.adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+			this.adapter.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
 		}
 		#endregion
 		
