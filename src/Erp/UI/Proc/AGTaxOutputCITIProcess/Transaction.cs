@@ -138,10 +138,7 @@ namespace Erp.UI.Proc.AGTaxOutputCITIProcess
 		/// </summary>
 		protected override bool adapterGetNewParameters()
         {
-			bool validResult = true;
-			// The adapter's result is returned as-is.
-			validResult = this.adapter.GetNewParameters();
-			return validResult;
+			return this.adapter.GetNewParameters();
         }
 		#endregion
 		
@@ -173,8 +170,7 @@ namespace Erp.UI.Proc.AGTaxOutputCITIProcess
             //moved off the control and the focus lost. So commit the change to the underlying row.
             ea.Row.EndEdit();
             
-            string epiBinding = ea.Column.ColumnName;
-            if(epiBinding == "Period")
+            if(ea.Column.ColumnName == "Period")
             {
                 this.adapter.OnPeriodChanged(ea.ProposedValue.ToString());
             }
